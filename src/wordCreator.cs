@@ -196,8 +196,7 @@ public class wordCreator : MonoBehaviour
     }
     /// <summary>
     /// Lays the found characters side by side along world x, centre to centre, using each one's
-    /// BoxCollider width. Only counts 3 through 20 are handled; any other count leaves every
-    /// character at the origin with its collider intact. Each character after the first sits at
+    /// BoxCollider width, and removes the colliders. Each character after the first sits at
     /// previous x + half the previous width + half its own width. Example: widths 1, 0.6 and 0.8
     /// give x = 0, 0.8 and 1.5. BoxCollider.size is in local space, so the object's scale is not
     /// included in these widths. Positions are world-space with y and z forced to 0, so the
@@ -1188,8 +1187,8 @@ public class wordCreator : MonoBehaviour
         //부모 변수가 20개일때
         if (word_input_obj.Length == 20)
         {
-            // Twenty is the largest count handled. A word that finds 21 or more tagged objects
-            // gets no placement and keeps its colliders.
+            // Twenty is the largest count with a block of its own. A word with 21 or more
+            // characters is laid out by the loop below.
             word_input_obj[0].transform.position = new Vector3(0, 0, 0);
             
             word_input_obj[1].transform.position = new Vector3(
@@ -1287,6 +1286,17 @@ public class wordCreator : MonoBehaviour
                 (word_input_obj[18].GetComponent<BoxCollider>().size.x / 2) +
                 (word_input_obj[19].GetComponent<BoxCollider>().size.x / 2) + word_input_obj[18].transform.position.x, 0, 0);
             Destroy(word_input_obj[19].GetComponent<BoxCollider>());
+        }
+        // Any other count: the same layout, one character at a time.
+        if (word_input_obj.Length < 3 || word_input_obj.Length > 20)
+        {
+            for (int i = 0; i < word_input_obj.Length; i++)
+            {
+                word_input_obj[i].transform.position = i == 0 ? new Vector3(0, 0, 0) : new Vector3(
+                (word_input_obj[i - 1].GetComponent<BoxCollider>().size.x / 2) +
+                (word_input_obj[i].GetComponent<BoxCollider>().size.x / 2) + word_input_obj[i - 1].transform.position.x, 0, 0);
+                Destroy(word_input_obj[i].GetComponent<BoxCollider>());
+            }
         }
     }
     /// <summary>

@@ -8,6 +8,7 @@ using Xunit;
 public class WordCreatorTests : IDisposable
 {
     private const int Characters = 42;
+    private const string Table = "0123456789abcdefghijklmnopqrstuvwxyz+/=*- ";
     private wordCreator creator;
 
     // Blank templates in the order that wordSetting names them, 0.5 to 1.25 wide by index.
@@ -78,17 +79,17 @@ public class WordCreatorTests : IDisposable
     [InlineData(3)] [InlineData(4)] [InlineData(5)] [InlineData(6)] [InlineData(7)] [InlineData(8)]
     [InlineData(9)] [InlineData(10)] [InlineData(11)] [InlineData(12)] [InlineData(13)] [InlineData(14)]
     [InlineData(15)] [InlineData(16)] [InlineData(17)] [InlineData(18)] [InlineData(19)] [InlineData(20)]
-    public void EachHandledCountPlacesNeighboursByHalfWidthsAndRemovesTheColliders(int count)
+    [InlineData(21)]
+    public void EachCountPlacesNeighboursByHalfWidthsAndRemovesTheColliders(int count)
     {
-        SetUp("abcdefghijklmnopqrst".Substring(0, count), 0.25f, count);
+        SetUp(Table.Substring(0, count), 0.25f, count);
 
         creator.createWord();
 
         var xs = Xs();
         for (int i = 1; i < count; i++)
         {
-            // Letter a is template 10.
-            Assert.Equal((Width(9 + i) + Width(10 + i)) / 2 + 0.25f, xs[i] - xs[i - 1], 4);
+            Assert.Equal((Width(i - 1) + Width(i)) / 2 + 0.25f, xs[i] - xs[i - 1], 4);
         }
         Assert.Equal(-xs[0], xs[count - 1], 4);
         Frame.End();
@@ -96,16 +97,12 @@ public class WordCreatorTests : IDisposable
     }
 
     [Fact]
-    public void EveryTableCharacterIsFoundAndACountPast20GetsOnlySpacing()
+    public void EveryTableCharacterIsFoundInOrder()
     {
-        const string table = "0123456789abcdefghijklmnopqrstuvwxyz+/=*- ";
-        SetUp(table, 1f, Characters);
+        SetUp(Table, 1f, Characters);
 
         creator.createWord();
 
-        Assert.Equal(table.Select(c => c.ToString()), creator.word_input_obj.Select(obj => obj.name));
-        Assert.Equal(Enumerable.Range(0, Characters).Select(i => i - 20.5f), Xs());
-        Frame.End();
-        Assert.All(creator.word_input_obj, obj => Assert.NotNull(obj.GetComponent<BoxCollider>()));
+        Assert.Equal(Table.Select(c => c.ToString()), creator.word_input_obj.Select(obj => obj.name));
     }
 }
