@@ -31,7 +31,11 @@ creator.word_inputs = new string[args[0].Length];
 creator.word_interval = float.Parse(args[1], CultureInfo.InvariantCulture);
 
 creator.createWord();
-Console.WriteLine(creator.word_input_obj[0].transform.parent.gameObject.name);
+// A character with no template, such as 'A', gets no clone, so a word can have none to show.
+if (creator.word_input_obj.Length > 0)
+{
+    Console.WriteLine(creator.word_input_obj[0].transform.parent.gameObject.name);
+}
 foreach (var character in creator.word_input_obj)
 {
     Console.WriteLine($"'{character.name}' x = {character.transform.position.x.ToString("0.###", CultureInfo.InvariantCulture)}");

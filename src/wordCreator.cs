@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -31,8 +32,8 @@ public class wordCreator : MonoBehaviour
     /// </summary>
     public string[] text3D_string;
     /// <summary>
-    /// Filled by a tag search in createWord. The layout methods treat its array order as character
-    /// order.
+    /// Filled by createWord with the character clones of the current word, in spelling order. The
+    /// layout methods treat its array order as character order.
     /// </summary>
     public GameObject[] word_input_obj;
     /// <summary>
@@ -54,9 +55,8 @@ public class wordCreator : MonoBehaviour
     public int countIndex_num;
 
     /// <summary>
-    /// Clones the parent and the matching characters, collects them by tag, then lays them out.
-    /// word_input must not be empty, because wordPositionC reads index word_input.Length - 1. Every
-    /// spawned character needs the tag "text_mesh" and a BoxCollider for the layout to work.
+    /// Clones the parent and the matching characters, collects the clones, then lays them out.
+    /// Every spawned character needs a BoxCollider for the layout to work.
     /// </summary>
     public void createWord()
     {
@@ -73,6 +73,7 @@ public class wordCreator : MonoBehaviour
         parentClone.name = "word_" + word_input.Length + "_" + word_input;
 
         GameObject text3DClone;
+        List<GameObject> text3DClones = new List<GameObject>();
         for (int j = 0; j < word_input.Length; j++)
         {
             countIndex_num = countIndex_num + j;
@@ -97,6 +98,7 @@ public class wordCreator : MonoBehaviour
                     // Assigning transform.parent keeps the current world position, so the child
                     // stays at the origin until it is laid out.
                     text3DClone.transform.parent = parentClone.transform;
+                    text3DClones.Add(text3DClone);
                 }
                 else
                 {
@@ -107,11 +109,9 @@ public class wordCreator : MonoBehaviour
         }
 
         
-        // Searches the whole scene for active objects with this tag, not just this parent's
-        // children. Characters of any other word still present are counted too and change the
-        // count used below. That includes a word passed to destroyObj in the same frame, since
-        // Destroy takes effect only at the end of the frame.
-        word_input_obj = GameObject.FindGameObjectsWithTag("text_mesh");
+        // Only this word's clones, in the order they were made, so characters of any other word
+        // still in the scene are neither counted nor laid out.
+        word_input_obj = text3DClones.ToArray();
         // The order is fixed. A sets base positions from widths and removes colliders, B adds
         // spacing to those positions, and C centres using the spaced last position. Running C
         // before B would leave the row off-centre by half the total spacing.
@@ -1314,7 +1314,8 @@ public class wordCreator : MonoBehaviour
     }
     /// <summary>
     /// Shifts the row so that the centres of the first and last characters sit symmetrically about
-    /// x = 0. This relies on the first character being at x = 0, as wordPositionA leaves it.
+    /// x = 0. This relies on the first character being at x = 0, as wordPositionA leaves it. A word
+    /// with no characters found is left as it is.
     /// Example: if the last centre is at 1.7, every x drops by 0.85, so the first goes to -0.85 and
     /// the last to 0.85. The centring uses centre points, not outer edges, so unequal end widths
     /// leave the visible extent shifted by half their difference.
@@ -1322,10 +1323,13 @@ public class wordCreator : MonoBehaviour
     public void wordPositionC()
     {
 
+        if (word_input_obj.Length == 0)
+        {
+            return;
+        }
         Vector3 pivot_pos;
-        // Indexes by word_input.Length, so word_input_obj must have at least that many entries.
         // Only x of pivot_pos is set or read.
-        pivot_pos.x = word_input_obj[word_input.Length-1].transform.position.x/2;
+        pivot_pos.x = word_input_obj[word_input_obj.Length-1].transform.position.x/2;
 
 
         for (int i = 0; i< word_input_obj.Length; i++)

@@ -75,6 +75,28 @@ public class WordCreatorTests : IDisposable
         Assert.Equal(new[] { -0.8125f, -0.0625f, 0.8125f }, Xs());
     }
 
+    [Fact]
+    public void CreateWordLaysOutOnlyItsOwnCharactersAndSkipsOnesWithNoTemplate()
+    {
+        SetUp("hello", 0f, 5);
+        creator.createWord();
+        var hello = creator.word_input_obj[0].transform.parent.gameObject;
+        Frame.End();
+
+        // "hello" is still in the scene, without its colliders, and 'C' has no template.
+        creator.word_input = "Cat";
+        creator.createWord();
+        GameObject.Destroy(hello);
+
+        Assert.Equal(new[] { "a", "t" }, creator.word_input_obj.Select(obj => obj.name));
+        // Widths 1 and 0.75.
+        Assert.Equal(new[] { -0.4375f, 0.4375f }, Xs());
+        creator.destroyObj();
+        creator.word_input = "CAT";
+        creator.createWord();
+        Assert.Empty(creator.word_input_obj);
+    }
+
     [Theory]
     [InlineData(3)] [InlineData(4)] [InlineData(5)] [InlineData(6)] [InlineData(7)] [InlineData(8)]
     [InlineData(9)] [InlineData(10)] [InlineData(11)] [InlineData(12)] [InlineData(13)] [InlineData(14)]
