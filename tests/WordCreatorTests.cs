@@ -12,7 +12,7 @@ public class WordCreatorTests : IDisposable
     private wordCreator creator;
 
     // Blank templates in the order that wordSetting names them, 0.5 to 1.25 wide by index.
-    private void SetUp(string word, float interval, int inputSlots)
+    private void SetUp(string word, float interval)
     {
         creator = new GameObject("creator").AddComponent<wordCreator>();
         creator.parentObj = new GameObject("parent");
@@ -24,7 +24,7 @@ public class WordCreatorTests : IDisposable
             creator.text3D_obj[i].AddComponent<BoxCollider>().size = new Vector3(Width(i), 1, 1);
         }
         creator.word_input = word;
-        creator.word_inputs = new string[inputSlots];
+        creator.word_inputs = new string[word.Length];
         creator.word_interval = interval;
     }
 
@@ -45,7 +45,7 @@ public class WordCreatorTests : IDisposable
     [Fact]
     public void CreateWordNamesParentAndLaysOutCharactersByWidthSpacedAndCentred()
     {
-        SetUp("zoo 42", 0.25f, 6);
+        SetUp("zoo 42", 0.25f);
 
         creator.createWord();
 
@@ -60,7 +60,7 @@ public class WordCreatorTests : IDisposable
     [Fact]
     public void DestroyObjRemovesTheWordSoANextOneIsMade()
     {
-        SetUp("hello", 0f, 5);
+        SetUp("hello", 0f);
         creator.createWord();
 
         Remove();
@@ -78,7 +78,7 @@ public class WordCreatorTests : IDisposable
     [Fact]
     public void CreateWordLaysOutOnlyItsOwnCharactersAndSkipsOnesWithNoTemplate()
     {
-        SetUp("hello", 0f, 5);
+        SetUp("hello", 0f);
         creator.createWord();
         var hello = creator.word_input_obj[0].transform.parent.gameObject;
         Frame.End();
@@ -104,7 +104,7 @@ public class WordCreatorTests : IDisposable
     [InlineData(21)]
     public void EachCountPlacesNeighboursByHalfWidthsAndRemovesTheColliders(int count)
     {
-        SetUp(Table.Substring(0, count), 0.25f, count);
+        SetUp(Table.Substring(0, count), 0.25f);
 
         creator.createWord();
 
@@ -121,7 +121,7 @@ public class WordCreatorTests : IDisposable
     [Fact]
     public void EveryTableCharacterIsFoundInOrder()
     {
-        SetUp(Table, 1f, Characters);
+        SetUp(Table, 1f);
 
         creator.createWord();
 
