@@ -7,7 +7,6 @@ using Xunit;
 // the scene empty.
 public class WordCreatorTests : IDisposable
 {
-    private const int Characters = 42;
     private const string Table = "0123456789abcdefghijklmnopqrstuvwxyz+/=*- ";
     private wordCreator creator;
 
@@ -16,9 +15,9 @@ public class WordCreatorTests : IDisposable
     {
         creator = new GameObject("creator").AddComponent<wordCreator>();
         creator.parentObj = new GameObject("parent");
-        creator.text3D_obj = new GameObject[Characters];
-        creator.text3D_string = new string[Characters];
-        for (int i = 0; i < Characters; i++)
+        creator.text3D_obj = new GameObject[Table.Length];
+        creator.text3D_string = new string[Table.Length];
+        for (int i = 0; i < Table.Length; i++)
         {
             creator.text3D_obj[i] = new GameObject("") { tag = "text_mesh" };
             creator.text3D_obj[i].AddComponent<BoxCollider>().size = new Vector3(Width(i), 1, 1);
